@@ -59,7 +59,7 @@ namespace s_TURTLE_3_SMART_V2.Tests
             Field<ComboBox>(form, "comboBox4").SelectedIndex = power;
             Pump();
             Field<Button>(form, "button3").PerformClick();
-            return TurtleEnd.Download(turtle.Received).Item2;
+            return TurtleEnd.Download(turtle.Received);
         }
 
         [Fact]

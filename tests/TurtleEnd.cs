@@ -46,14 +46,14 @@ namespace s_TURTLE_3_SMART_V2.Tests
 
         /// <summary>
         /// What one pass sends: the wake newline, "2\n", the model line, the 250-byte block and a
-        /// newline. Gives the model line and the block, or null while that is not all here.
+        /// newline. Gives the block, or null while that is not all here.
         /// </summary>
-        public static Tuple<string, byte[]> Download(byte[] data)
+        public static byte[] Download(byte[] data)
         {
             int lineEnd = data.Length > 3 ? Array.IndexOf(data, (byte)'\n', 3) : -1;
             if (lineEnd < 0 || data.Length < lineEnd + 252)
                 return null;
-            return Tuple.Create(Encoding.ASCII.GetString(data, 3, lineEnd - 3), data.Skip(lineEnd + 1).Take(250).ToArray());
+            return data.Skip(lineEnd + 1).Take(250).ToArray();
         }
 
         void Read()
