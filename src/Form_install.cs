@@ -23,14 +23,14 @@ namespace s_TURTLE_3_SMART_V2
 
         /// <summary>
         /// Polled every 500 ms by the timer created in Form_install_Load. It only ever shows
-        /// button3 and leaves hiding to button3_Click. Once shown, button3 stays visible even if
-        /// later list rebuilds clear the selections.
+        /// button3 and leaves hiding to button3_Click and to the handlers that rebuild the lists.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
             if (comboBox1.SelectedItem != null)
                 if (comboBox5.SelectedItem != null)
                     if (comboBox4.SelectedItem != null)
+                        if (comboBox2.SelectedItem != null)
                   button3.Visible = true;
         }
 
@@ -62,11 +62,13 @@ namespace s_TURTLE_3_SMART_V2
 
         /// <summary>
         /// Choosing a port opens it, shows the model panel and fills the model list. The later
-        /// lists are emptied so that picks from an earlier pass can't be sent with a new model.
+        /// lists are emptied and Download hidden so that picks from an earlier pass can't be sent
+        /// with a new model.
         /// </summary>
         private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             panel3.Visible = true;
+            button3.Visible = false;
             comboBox3.Items.Clear();
             comboBox4.Items.Clear();
             comboBox5.Items.Clear();
@@ -74,8 +76,9 @@ namespace s_TURTLE_3_SMART_V2
             textBox1.Clear();
 
             // Setting PortName on an open SerialPort throws InvalidOperationException, hence the
-            // guard. As a result, choosing a different entry while connected keeps the first port
-            // open.
+            // guard. Choosing a different entry while connected closes the first port, so that the
+            // chosen one is opened.
+            serialPort1.Close();
             if (serialPort1.IsOpen == false)
             {
 
@@ -85,7 +88,17 @@ namespace s_TURTLE_3_SMART_V2
                 serialPort1.PortName = comboBox1.Text;
                 serialPort1.Parity = System.IO.Ports.Parity.None;
                 serialPort1.DataBits = 8;
-                serialPort1.Open();
+                // A port in use or unplugged can't be opened: the reason is shown and the form
+                // stays at this step.
+                try
+                {
+                    serialPort1.Open();
+                }
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+                {
+                    textBox2.Text = ex.Message;
+                    return;
+                }
             }
 
             // Find serial ports stays hidden while connected; button3_Click shows it again after
@@ -134,12 +147,13 @@ namespace s_TURTLE_3_SMART_V2
 
         /// <summary>
         /// Choosing a model shows the settings panel and rebuilds the mode, power and repeat lists,
-        /// dropping any earlier picks.
+        /// dropping any earlier picks and hiding Download until they are made again.
         /// </summary>
         private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             panel1.Visible = true;
+            button3.Visible = false;
             comboBox2.Items.Clear();
             comboBox4.Items.Clear();
             comboBox5.Items.Clear();
@@ -182,14 +196,14 @@ namespace s_TURTLE_3_SMART_V2
        
 
         /// <summary>
-        /// The timer is local and not added to components. A started Windows Forms timer keeps
-        /// firing without a field holding it, so this polling runs every 500 ms for the life of the
-        /// form.
+        /// The timer is local and added to components, which the form disposes when it closes. A
+        /// started Windows Forms timer keeps firing without a field holding it, so this polling
+        /// runs every 500 ms until then.
         /// </summary>
         private void Form_install_Load(object sender, EventArgs e)
         {
             
-            System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer();
+            System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer(components);
             tmr.Interval = 500;  
             tmr.Tick += new EventHandler(timer1_Tick);  
             tmr.Start();
@@ -208,7 +222,7 @@ namespace s_TURTLE_3_SMART_V2
             try{
 
                 teknostipus = serialPort1.ReadExisting();
-                textBox1.Text = teknostipus.Substring(0, 25);
+                textBox1.Text = teknostipus.Substring(0, Math.Min(25, teknostipus.Length));
                 System.Threading.Thread.Sleep(50);
 
             }
@@ -958,6 +972,7 @@ namespace s_TURTLE_3_SMART_V2
                 idovektor[24] = 112;
                 idovektor[25] = 114;
                 idovektor[26] = 117;
+                idovektor[27] = 119;
                 idovektor[28] = 121;
                 idovektor[29] = 125;
                 idovektor[30] = 130;
@@ -2048,8 +2063,8 @@ namespace s_TURTLE_3_SMART_V2
                 maxpower = (((Byte)(tombertek2[2])) - ((Byte)(tombertek2[6])));
 
             // SelectedIndex is -1 when nothing is chosen, and Convert.ToByte throws
-            // OverflowException on -1. The timer shows button3 only once comboBox1, comboBox4 and
-            // comboBox5 have a selection.
+            // OverflowException on -1. The timer shows button3 only once comboBox1, comboBox2,
+            // comboBox4 and comboBox5 have a selection, and rebuilding the lists hides it again.
             Byte zoom = Convert.ToByte(comboBox4.SelectedIndex);
            
               // wlmode is 1..3 and follows the order of the comboBox5 items.

@@ -99,6 +99,7 @@ namespace s_TURTLE_3_SMART_V2.Tests
         [Fact]
         public void Connect_OpensThePortWakesTheTurtleAndOffersTheModels()
         {
+            using (var other = new TurtleEnd("/dev/ttyUSB8"))
             using (var turtle = new TurtleEnd())
             using (var form = Show())
             {
@@ -111,6 +112,28 @@ namespace s_TURTLE_3_SMART_V2.Tests
                 Assert.False(Field<Button>(form, "button1").Visible);
                 Assert.True(Field<Panel>(form, "panel3").Visible);
                 Assert.Equal(23, Field<ComboBox>(form, "comboBox3").Items.Count);
+
+                // Choosing another port while connected connects to that one instead.
+                ComboBox ports = Field<ComboBox>(form, "comboBox1");
+                ports.SelectedIndex = ports.Items.IndexOf("/dev/ttyUSB8");
+                Assert.Equal("/dev/ttyUSB8", Field<SerialPort>(form, "serialPort1").PortName);
+                Assert.Equal(new[] { (byte)'\n' }, other.Received);
+            }
+        }
+
+        [Fact]
+        public void Connect_ToAPortUnpluggedAfterFindingShowsWhyAndStaysAtTheStep()
+        {
+            using (var form = Show())
+            {
+                using (new TurtleEnd())
+                    Field<Button>(form, "button1").PerformClick();
+                ComboBox ports = Field<ComboBox>(form, "comboBox1");
+                ports.SelectedIndex = ports.Items.IndexOf(TurtleEnd.Port);
+
+                Assert.False(Field<SerialPort>(form, "serialPort1").IsOpen);
+                Assert.NotEqual("Connected!", Field<TextBox>(form, "textBox2").Text);
+                Assert.True(Field<Button>(form, "button1").Visible);
             }
         }
 
@@ -158,20 +181,28 @@ namespace s_TURTLE_3_SMART_V2.Tests
         }
 
         [Fact]
-        public void DownloadAppears_OnlyOnceAPortAModeAndAPowerArePicked()
+        public void DownloadAppears_OnlyWhileAPortAModeAPowerAndARepeatCountArePicked()
         {
             using (var turtle = new TurtleEnd())
             using (var form = Show())
             {
                 Connect(form);
                 Field<ComboBox>(form, "comboBox3").SelectedIndex = 0;
-                Field<ComboBox>(form, "comboBox5").SelectedIndex = 0;
+                Field<ComboBox>(form, "comboBox5").SelectedIndex = 2;
                 Pump();
                 Assert.False(Field<Button>(form, "button3").Visible);
 
                 Field<ComboBox>(form, "comboBox4").SelectedIndex = 7;
                 Pump();
+                Assert.False(Field<Button>(form, "button3").Visible);
+
+                Field<ComboBox>(form, "comboBox2").SelectedIndex = 4;
+                Pump();
                 Assert.True(Field<Button>(form, "button3").Visible);
+
+                // Picking the model again empties the lists, so Download hides until they are picked.
+                Field<ComboBox>(form, "comboBox3").SelectedIndex = 1;
+                Assert.False(Field<Button>(form, "button3").Visible);
             }
         }
 
@@ -239,6 +270,10 @@ namespace s_TURTLE_3_SMART_V2.Tests
                 int[] rising = { 112, 114, 117, 121, 125, 130, 135, 140, 148, 156, 160, 180, 200, 210, 225, 230, 253, 280, 320, 370, 440,
                     520, 600, 670, 740, 830, 940, 1100, 1250, 1500, 1700, 2200, 2700, 3500, 4600, 5500, 6600, 7700, 8800, 9900, 10000 };
                 Assert.Equal(new[] { 0 }.Concat(Enumerable.Repeat(110, 27)).Concat(rising).Concat(Enumerable.Repeat(0, 46)), table);
+
+                // Model 9 sets every entry from 1 to 68.
+                block = Download(form, turtle, 9, 0, 7);
+                Assert.DoesNotContain(0, Enumerable.Range(1, 68).Select(i => block[20 + 2 * i] << 8 | block[21 + 2 * i]));
             }
         }
     }

@@ -10,27 +10,30 @@ namespace s_TURTLE_3_SMART_V2.Tests
 {
     /// <summary>
     /// The device end of a pseudo-terminal pair made with socat. The form finds the other end as
-    /// Port; this end records what the form sends and answers a complete Download with Answer.
+    /// Port, or the port given; this end records what the form sends and answers a complete
+    /// Download with Answer.
     /// </summary>
     sealed class TurtleEnd : IDisposable
     {
         public const string Port = "/dev/ttyUSB9";
-        const string End = "/tmp/turtle-test-end";
         public string Answer = "SMART 3  + configured";
+        readonly string port, endPath;
         readonly Process socat;
         readonly FileStream end;
         readonly List<byte> received = new List<byte>();
         bool answered;
 
-        public TurtleEnd()
+        public TurtleEnd(string port = Port)
         {
+            this.port = port;
+            endPath = "/tmp/turtle-test-end-" + Path.GetFileName(port);
             Unlink();
             // -T 30 closes the pair after 30 s without traffic, so that a form waiting for an
             // answer that never comes fails instead of hanging.
-            socat = Process.Start("socat", "-T 30 pty,link=" + Port + ",raw,echo=0 pty,link=" + End + ",raw,echo=0");
-            for (int i = 0; i < 100 && !(File.Exists(Port) && File.Exists(End)); i++)
+            socat = Process.Start("socat", "-T 30 pty,link=" + port + ",raw,echo=0 pty,link=" + endPath + ",raw,echo=0");
+            for (int i = 0; i < 100 && !(File.Exists(port) && File.Exists(endPath)); i++)
                 Thread.Sleep(50);
-            end = new FileStream(End, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            end = new FileStream(endPath, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
             new Thread(Read) { IsBackground = true }.Start();
         }
 
@@ -89,10 +92,10 @@ namespace s_TURTLE_3_SMART_V2.Tests
         }
 
         // A killed socat leaves its links behind, pointing at terminals that are handed out again.
-        static void Unlink()
+        void Unlink()
         {
-            File.Delete(Port);
-            File.Delete(End);
+            File.Delete(port);
+            File.Delete(endPath);
         }
     }
 }
