@@ -2057,10 +2057,9 @@ namespace s_TURTLE_3_SMART_V2
 
 
 
-                // Takes the low byte of tombertek2[2] and tombertek2[6] and subtracts them. Only
-                // models 8 and 12 set tombertek2[6]: 83 - 45 = 38 and 60 - 5 = 55. Every other
-                // model gives tombertek2[2] itself. The shown range is 38..68.
-                maxpower = (((Byte)(tombertek2[2])) - ((Byte)(tombertek2[6])));
+                // Only models 8 and 12 set tombertek2[6]: 83 - 45 = 38 and 60 - 5 = 55. Every
+                // other model gives tombertek2[2] itself. The shown range is 38..68.
+                maxpower = tombertek2[2] - tombertek2[6];
 
             // SelectedIndex is -1 when nothing is chosen, and Convert.ToByte throws
             // OverflowException on -1. The timer shows button3 only once comboBox1, comboBox2,
