@@ -14,8 +14,7 @@ namespace s_TURTLE_3_SMART_V2
         private void getAvailebleports()
         {
 
-            string[] a = SerialPort.GetPortNames();
-            comboBox1.Items.AddRange(a);
+            comboBox1.Items.AddRange(SerialPort.GetPortNames());
 
 
         }
@@ -52,9 +51,8 @@ namespace s_TURTLE_3_SMART_V2
           
             textBox1.Clear();
 
-            string[] a = SerialPort.GetPortNames();
             comboBox1.Items.Clear();
-            comboBox1.Items.AddRange(a);
+            comboBox1.Items.AddRange(SerialPort.GetPortNames());
             comboBox1.DroppedDown = true;
           
         }
