@@ -2265,7 +2265,7 @@ namespace s_TURTLE_3_SMART_V2
 
             // Same layout for entries 69..149. Entry 149 lands on bytes 318 and 319, inside the
             // 321-byte buffer.
-            for (int i = 69; i < 150; i++)
+            for (int i = 69; i < idovektor.Length; i++)
             {
                 tombertek[20 + 2 * i] = (byte)(idovektor[i] >> 8);
                 tombertek[21 + 2 * i] = (byte)(idovektor[i]);
