@@ -163,8 +163,8 @@ namespace s_TURTLE_3_SMART_V2
             comboBox5.Items.Add("Stroboscope");
 
             
-            // The order gives zoom 0..7, which selects the manpower formula in button3_Click. The
-            // lowest power must stay first and FULL last.
+            // The order gives powerstep 0..7, which selects the manpower formula in button3_Click.
+            // The lowest power must stay first and FULL last.
             comboBox4.Items.Add("1/128");
             comboBox4.Items.Add("1/64");
             comboBox4.Items.Add("1/32");
@@ -2062,7 +2062,7 @@ namespace s_TURTLE_3_SMART_V2
             // SelectedIndex is -1 when nothing is chosen, and Convert.ToByte throws
             // OverflowException on -1. The timer shows button3 only once comboBox1, comboBox2,
             // comboBox4 and comboBox5 have a selection, and rebuilding the lists hides it again.
-            Byte zoom = Convert.ToByte(comboBox4.SelectedIndex);
+            Byte powerstep = Convert.ToByte(comboBox4.SelectedIndex);
            
               // wlmode is 1..3 and follows the order of the comboBox5 items.
               wlmode = Convert.ToByte(comboBox5.SelectedIndex) + 1;
@@ -2082,14 +2082,14 @@ namespace s_TURTLE_3_SMART_V2
             // they give 14, 15, 16, 17, 26, 38, 44, 50. Step 4 stays at or above 12 only while
             // maxpower is at least 24. An index outside 0..7 leaves manpower at its previous
             // value.
-            if (zoom == 0) manpower = (maxpower / 15) + 12;
-            if (zoom == 1) manpower = (maxpower / 10) + 12;
-            if (zoom == 2) manpower = (maxpower / 9) + 12;
-            if (zoom == 3) manpower = (maxpower / 7) + 12;
-            if (zoom == 4) manpower = (maxpower - 24) + 12;
-            if (zoom == 5) manpower = (maxpower - 12) + 12;
-            if (zoom == 6) manpower = (maxpower - 6) + 12;
-            if (zoom == 7) manpower = (maxpower) + 12;
+            if (powerstep == 0) manpower = (maxpower / 15) + 12;
+            if (powerstep == 1) manpower = (maxpower / 10) + 12;
+            if (powerstep == 2) manpower = (maxpower / 9) + 12;
+            if (powerstep == 3) manpower = (maxpower / 7) + 12;
+            if (powerstep == 4) manpower = (maxpower - 24) + 12;
+            if (powerstep == 5) manpower = (maxpower - 12) + 12;
+            if (powerstep == 6) manpower = (maxpower - 6) + 12;
+            if (powerstep == 7) manpower = (maxpower) + 12;
 
             // Header, bytes 0..19, holds tombertek2[1..10] as ten 16-bit values, high byte first.
             // Example: tombertek2[4] = 400 gives byte 6 = 1 and byte 7 = 144 (1 * 256 + 144 =
